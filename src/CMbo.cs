@@ -1,0 +1,9 @@
+namespace ZenlaVo
+{
+    /// <summary>
+    /// Declares no members, so it holds no state or behaviour.
+    /// </summary>
+    class CMbo
+    {
+    }
+}

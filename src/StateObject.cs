@@ -1,0 +1,12 @@
+using System.Net.Sockets;
+
+namespace ZenlaVo
+{
+    public class StateObject
+    {
+        public const int BufferSize = 1024;
+        public const int PortNum = 21059;
+		public byte[] buffer = new byte[BufferSize];
+        public Socket workSocket = null;
+    }
+}
