@@ -14,7 +14,6 @@ using System.Net.Sockets;
 using Microsoft.DirectX;
 using Microsoft.DirectX.Direct3D;
 
-using TextFlow;
 
 namespace ZenlaVo
 {

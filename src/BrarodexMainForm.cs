@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using Microsoft.DirectX;
 using Microsoft.DirectX.Direct3D;
-using Post.Buffered3DServer;
-using PatGen;
 
 namespace ZenlaVo
 {

@@ -246,6 +246,18 @@ using Microsoft.DirectX;
     }
 
     /// <summary>
+    /// The sType codes the d3dPattern constructors write, made of eD3DStructType flags.
+    /// </summary>
+    internal enum BridgeType
+    {
+        Bit10Pattern     = eD3DStructType.useRectangles | eD3DStructType.useEncodedColor,
+        RGB888Pattern    = eD3DStructType.useRectangles | eD3DStructType.useRGBColor,
+        RGB888Char       = eD3DStructType.useMotion | eD3DStructType.useRectangles | eD3DStructType.useRGBColor,
+        PatternWithBlink = eD3DStructType.useBlinking | eD3DStructType.useRectangles | eD3DStructType.useEncodedColor,
+        Text             = eD3DStructType.fontInit
+    }
+
+    /// <summary>
     /// Horizontal and vertical share one -1, 0, 1 scale, so fLeft equals fTop and fRight equals
     /// fBottom. A switch cannot list both as case labels, and ToString returns only one name.
     /// </summary>
@@ -268,6 +280,18 @@ using Microsoft.DirectX;
         eRightLeft = 2,
         eUpDown = 4,
         eDownUp = 8,
+    }
+
+    /// <summary>
+    /// d3dPattern.mDirection, with the eMotionType values; Up is no motion.
+    /// </summary>
+    internal enum Direction
+    {
+        Up     = 0,
+        Right  = eMotionType.eLeftRight,
+        Left   = eMotionType.eRightLeft,
+        Top    = eMotionType.eUpDown,
+        Bottom = eMotionType.eDownUp
     }
 
     /// <summary>
@@ -428,6 +452,23 @@ using Microsoft.DirectX;
         public int       sColor;
         public int       pIRE;
         public int       sIRE;
+    }
+
+    /// <summary>
+    /// A circle's centre x, centre y and radius, as fractions of the screen.
+    /// </summary>
+    struct cType
+    {
+        public double x;
+        public double y;
+        public double r;
+
+        public cType(double cx, double cy, double radius)
+        {
+            x = cx;
+            y = cy;
+            r = radius;
+        }
     }
 
     // Internal Structure

@@ -20,17 +20,17 @@ namespace ZenlaVo
         /// becomes 0.10.
         /// </summary>
         const double ovrScan0 = 0.0;
-        const double ovrScan1 = 1.0;
-        const double ovrScan2 = 3.0;
-        const double ovrScan3 = 5.0;
-        const double ovrScan4 = 10.0;
+        internal const double ovrScan1 = 1.0;
+        internal const double ovrScan2 = 3.0;
+        internal const double ovrScan3 = 5.0;
+        internal const double ovrScan4 = 10.0;
 
         p8CS pCS;
 
         /// <summary>
         /// Each entry is centre x, centre y and radius, as fractions of the screen.
         /// </summary>
-        private cType[]  cDefs = new cType[]{ 
+        internal static cType[] cDefs = new cType[]{ 
             new cType( .5, .5, .125),
             new cType( .25, .25, .05),
             new cType( .25, .75, .05),
@@ -95,7 +95,7 @@ namespace ZenlaVo
         private int  cBright;
 
         private System.ComponentModel.IContainer components;
-        private Telvolix.Direct3d mD3d;
+        private Gosub.Direct3d mD3d;
 
         public TestPattern8(SyncEvents e, patternConfig p)
         {
@@ -238,7 +238,7 @@ namespace ZenlaVo
         {
             int h, j, k;
 
-            Color rgb = CGen.GetReferenceBlack(pCS.VMode);
+            Color rgb = CGen.GetGray(CGen.GetReferenceBlack(pCS.VMode));
 
             int    Upper = cPattern.GetUpperBound(0) + 1;
             double X     = (double)sWidth;
@@ -642,7 +642,7 @@ namespace ZenlaVo
             this.Size     = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
             this.FormBorderStyle = (this.pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
 
-            this.mD3d     = new Telvolix.Direct3d();
+            this.mD3d     = new Gosub.Direct3d();
 
             this.SuspendLayout();
 
@@ -653,8 +653,8 @@ namespace ZenlaVo
             this.mD3d.Name          = "mD3d";
             this.mD3d.Size          = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
             this.mD3d.TabIndex      = 0;
-            this.mD3d.DxLoaded      += new Telvolix.Direct3d.DxDirect3dDelegate(mD3d_DxLoaded);
-            this.mD3d.DxRender3d    += new Telvolix.Direct3d.DxDirect3dDelegate(mD3d_DxRender3d);
+            this.mD3d.DxLoaded      += new Gosub.Direct3d.DxDirect3dDelegate(mD3d_DxLoaded);
+            this.mD3d.DxRender3d    += new Gosub.Direct3d.DxDirect3dDelegate(mD3d_DxRender3d);
 
             this.Controls.Add(this.mD3d);
             this.KeyPreview         = true;

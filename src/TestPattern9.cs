@@ -29,8 +29,8 @@ namespace ZenlaVo
         /// <summary>
         /// Index 0 is the column count and index 1 the row count, so 16x9 is 16 columns by 9 rows.
         /// </summary>
-        private readonly int[,] subPatDimensions = new int[,] { { 4, 4 }, { 5, 5 }, { 6, 6 }, { 8, 8 }, { 10, 10 }, { 12, 12 }, { 16, 9 } };
-        private readonly string[] subNames = new string[] { "4x4 Checkerboard", "5x5 Checkerboard", "6x6 Checkerboard", "8x8 Checkerboard", "10x10 Checkerboard", "12x12 Checkerboard", "16x9 Checkboard" };
+        internal static readonly int[,] subPatDimensions = new int[,] { { 4, 4 }, { 5, 5 }, { 6, 6 }, { 8, 8 }, { 10, 10 }, { 12, 12 }, { 16, 9 } };
+        internal static readonly string[] subNames = new string[] { "4x4 Checkerboard", "5x5 Checkerboard", "6x6 Checkerboard", "8x8 Checkerboard", "10x10 Checkerboard", "12x12 Checkerboard", "16x9 Checkboard" };
 
         private System.ComponentModel.IContainer components = null;
         private Direct3d mD3d;
@@ -179,7 +179,7 @@ namespace ZenlaVo
             SocketServer.socketACK.Set();
             do {
                 Application.DoEvents();  // for timer tick
-                TestPatternD3D.allDone.WaitOne();
+                allDone.WaitOne();
             } while ( !killMe );
             StopPattern();
         }

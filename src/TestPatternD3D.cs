@@ -224,25 +224,25 @@ namespace ZenlaVo
                         mSize = fText.MeasureString(null, ((d3dPattern[])d3dObj[subPat])[X].fStr, DrawTextFormat.NoClip, ((d3dPattern[])d3dObj[subPat])[X].fColor);
                         switch (((d3dPattern[])d3dObj[subPat])[X].fXJustify)
                         {
-                            case (int)FontJustify.Left:
+                            case (int)eFontJustify.fLeft:
                                 ((d3dPattern[])d3dObj[subPat])[X].fX = nsx + ((nex0 - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX);
                                 break;
-                            case (int)FontJustify.Center:
+                            case (int)eFontJustify.fCenter:
                                 ((d3dPattern[])d3dObj[subPat])[X].fX = nsx + ((nex0 - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX) + ((nex0 - nsx) / 2) - (mSize.Width / 2);
                                 break;
-                            case (int)FontJustify.Right:
+                            case (int)eFontJustify.fRight:
                                 ((d3dPattern[])d3dObj[subPat])[X].fX = nex0 - ((nex0 - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX) - mSize.Width;
                                 break;
                         }
                         switch (((d3dPattern[])d3dObj[subPat])[X].fYJustify)
                         {
-                            case (int)FontJustify.Left:
+                            case (int)eFontJustify.fLeft:
                                 ((d3dPattern[])d3dObj[subPat])[X].fY = nsy + ((ney - nsy) * ((d3dPattern[])d3dObj[subPat])[X].fY);
                                 break;
-                            case (int)FontJustify.Center:
+                            case (int)eFontJustify.fCenter:
                                 ((d3dPattern[])d3dObj[subPat])[X].fY = nsy + ((ney - nsy) * ((d3dPattern[])d3dObj[subPat])[X].fY) + ((ney - nsy) / 2) - (mSize.Height / 2);
                                 break;
-                            case (int)FontJustify.Right:
+                            case (int)eFontJustify.fRight:
                                 ((d3dPattern[])d3dObj[subPat])[X].fY = ney - ((ney - nsy) * ((d3dPattern[])d3dObj[subPat])[X].fY) - mSize.Height;
                                 break;
                         }
