@@ -150,6 +150,8 @@ namespace ZenlaVo
 									UInt16	CheckSum		= ckSum(ipAddress, cmdData);
 									if ( CheckSum==cmdData.CkSum) 
 										StartPattern();
+									else
+										socketACK.Set();		// nothing starts: release the reply that waits for it
 								}
 							}
 							break;
@@ -260,6 +262,7 @@ namespace ZenlaVo
 						if (!hasPattern((cmdData.metaCommand ^ cmdData.RndNum) & 0x00FF))
 						{
 							DEBUG.TRACE("Server:  Cmd(StartPattern).  No pattern descriptor for the requested ID");
+							_syncEvents.NewSocketEvent.Set();		// the loop accepts the next connection
 							break;
 						}
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Sending NewSocketEvent");

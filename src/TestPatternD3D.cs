@@ -44,6 +44,14 @@ namespace ZenlaVo
 
         CustomVertex.TransformedColored[] vTex;
 
+        /// <summary>
+        /// The form stands at the desktop's origin; anaXOffset and anaYOffset place the pattern.
+        /// </summary>
+        protected TestPatternD3D()
+        {
+            StartPosition = FormStartPosition.Manual;
+        }
+
         //  Direct3d library catches and forwards the DX loaded Event - any Dx Initialization can happen here
         public void mD3d_DxLoaded(Direct3d d3d, Device dx)
         {

@@ -16,8 +16,12 @@ namespace ZenlaVo
 		/// </summary>
 		public ushort Timeout;
 
+		/// <summary>
+		/// The form stands at the desktop's origin; anaXOffset and anaYOffset place the pattern.
+		/// </summary>
 		protected TestPatterns()
 		{
+			StartPosition = FormStartPosition.Manual;
 		}
 	}
 }

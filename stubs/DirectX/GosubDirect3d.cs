@@ -1,7 +1,7 @@
 // Stand-in for the Gosub.Direct3d control (a Direct3D host control, not rebuilt). It raises
 // DxLoaded once when its handle is created, so the handler has run when the form's Show()
 // returns, then DxRender3d on every paint into a System.Drawing frame cleared to BackColor, and
-// repaints on its own so that blinking and motion move.
+// repaints itself 25 times a second so that blinking and motion move.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -21,6 +21,7 @@ namespace Gosub
 
         private Device dx;
         private Bitmap frame;
+        private Timer repaint = new Timer();
 
         protected override void OnHandleCreated(EventArgs e)
         {
@@ -28,6 +29,9 @@ namespace Gosub
             if (dx != null)
                 return;
             dx = new Device();
+            repaint.Interval = 40;
+            repaint.Tick += delegate { Invalidate(); };
+            repaint.Start();
             if (DxLoaded != null)
                 DxLoaded(this, dx);
         }
@@ -52,13 +56,16 @@ namespace Gosub
                     DxRender3d(this, dx);
             }
             e.Graphics.DrawImageUnscaled(frame, 0, 0);
-            Invalidate();
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && frame != null)
-                frame.Dispose();
+            if (disposing)
+            {
+                repaint.Dispose();
+                if (frame != null)
+                    frame.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
