@@ -266,9 +266,9 @@ namespace ZenlaVo
 							break;
 						}
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Sending NewSocketEvent");
+						socketACK.Reset();			// before the loop can start the pattern and set it
 						_syncEvents.NewSocketEvent.Set();
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Waiting for pattern to start");
-						socketACK.Reset();
 						socketACK.WaitOne();
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Received PatternStart ACK");
 						cmdData.cmdStatus = 0x5299;
