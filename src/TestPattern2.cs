@@ -1,13 +1,12 @@
 using System;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace ZenlaVo
 {
     /// <summary>
     /// Convergence and overscan lines in one colour on the mode's reference black.
     /// </summary>
-    class TestPattern2 : TestPatternD3D /* Convergence & Overscan on Black */
+    class TestPattern2 : TestPatternBase /* Convergence & Overscan on Black */
     {
         //--------------------------------------------------
         // C2 Pattern Specific Arguments
@@ -34,110 +33,18 @@ namespace ZenlaVo
         /// </summary>
         private d3dPattern[] cPattern = new d3dPattern[1];
 
-        #region Windows Designer Interface
-
-        System.ComponentModel.IContainer components = null;
-        Gosub.Direct3d mD3d;
-
-        protected override void Dispose(bool disposing)
+        public TestPattern2(SyncEvents e, patternConfig p) : base(e, p, "Pattern(2)")
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Text = "TestPattern(2)";
-            this.Size = new System.Drawing.Size(pConfig.sWidth, pConfig.sHeight);
-            this.FormBorderStyle = (pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
-            this.mD3d = new Gosub.Direct3d();
-            this.SuspendLayout();
-            this.mD3d.BackColor = System.Drawing.Color.Black;
-            this.mD3d.DxAutoResize = false;
-            this.mD3d.DxFullScreen = (pConfig.wMode == 1);
-            this.mD3d.Name = "mD3d";
-            this.mD3d.Size = new System.Drawing.Size(this.Size.Width, this.Size.Height);
-            this.mD3d.Location = new System.Drawing.Point(0, 0);
-            this.mD3d.TabIndex = 0;
-            this.mD3d.DxLoaded += new Gosub.Direct3d.DxDirect3dDelegate(this.mD3d_DxLoaded);
-            this.mD3d.DxRender3d += new Gosub.Direct3d.DxDirect3dDelegate(this.mD3d_DxRender3d);
-            this.Controls.Add(this.mD3d);
-            this.KeyPreview = true;
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(f_KeyDown);
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-
-        #endregion
-
-        public TestPattern2(SyncEvents e, patternConfig p)
-        {
-            DEBUG.TRACE("Pattern(2)  Class Constructor");
-            _syncEvents = e;
-            pConfig = p;
-            sWidth = p.sWidth;
-            sHeight = p.sHeight;
-            anaXOffset = p.xOffset;
-            anaYOffset = p.yOffset;
-            InitializeComponent();
-        }
-
-        /// <summary>
-        /// Blocks until the pattern ends, disposes the form, then signals ptStopped.
-        /// </summary>
         public static void StartThread(CmdStruct cmdData, SyncEvents e, patternConfig p)
         {
             DEBUG.TRACE("Pattern(2)  StartThread()");
-            Taskbar.Hide();
-            TestPattern2 tp2 = new TestPattern2(e, p);
-            tp2.StartPattern(cmdData);
-            tp2.Dispose();
-            SocketServer.ptStopped.Set();
-            Taskbar.Show();
-            DEBUG.TRACE("Pattern(2)  Exiting Thread");
-            Application.ExitThread();
+            Run(new TestPattern2(e, p), cmdData);
         }
 
-        public static void StopThread()
+        protected override void ParseCmdData(CmdStruct cmdData)
         {
-            DEBUG.TRACE("Pattern(2)  StopThread()");
-            if (killMe) SocketServer.ptStopped.Set();
-            killMe = true;
-        }
-
-        private void StartPattern(CmdStruct cmdData)
-        {
-            DEBUG.TRACE("Pattern(2)  StartPattern()");
-            if (!pConfig.mMode) Cursor.Hide();
-            ParseCmdData(cmdData);
-            CreatePattern();
-            // CreatePattern grows cPattern with Array.Resize, so it is handed over afterwards.
-            d3dObj = new object[] { cPattern };
-            Show();
-            pTimer.Enabled = true;
-            rTimer.Enabled = true;
-            PatternLoop();
-        }
-
-        private void StopPattern()
-        {
-            DEBUG.TRACE("Pattern(2)  StopPattern()");
-            mD3d.Dispose();
-            pTimer.Dispose();
-            rTimer.Dispose();
-            if (!pConfig.mMode) Cursor.Show();
-        }
-
-        private void ParseCmdData(CmdStruct cmdData)
-        {
-            ushort tVal = (ushort)(cmdData.colorMask >> 6);
-            Timeout = (tVal == 0) ? (ushort)SocketServer.dTimeout : tVal;
-
             color = cmdData.colorMask & 0x07;
             pCS.Red = (color & (int)eColors.cRed) != 0;
             pCS.Green = (color & (int)eColors.cGreen) != 0;
@@ -171,7 +78,7 @@ namespace ZenlaVo
             return first;
         }
 
-        private void CreatePattern()
+        protected override d3dPattern[] CreatePattern()
         {
             int i, k;
             double cellW = 1.0 / pCS.nVert;
@@ -247,18 +154,7 @@ namespace ZenlaVo
                     k++;
                 }
             }
-        }
-
-        private void PatternLoop()
-        {
-            // Acknowledged once the pattern is shown and the timers run.
-            SocketServer.socketACK.Set();
-            do
-            {
-                Application.DoEvents();
-                allDone.WaitOne();
-            } while (!killMe);
-            StopPattern();
+            return cPattern;
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace ZenlaVo
 {
@@ -9,7 +8,7 @@ namespace ZenlaVo
     /// Multi-line square and sine waves: lines of one colour alternating with black, over the
     /// whole screen at one width or in bands of several widths.
     /// </summary>
-    class TestPattern3 : TestPatternD3D /* Multi-Line Square / Sine Waves */
+    class TestPattern3 : TestPatternBase /* Multi-Line Square / Sine Waves */
     {
         //--------------------------------------------------
         // C3 Pattern Specific Arguments
@@ -39,109 +38,18 @@ namespace ZenlaVo
 
         private List<d3dPattern> cPattern = new List<d3dPattern>();
 
-        #region Windows Designer Interface
-
-        System.ComponentModel.IContainer components = null;
-        Gosub.Direct3d mD3d;
-
-        protected override void Dispose(bool disposing)
+        public TestPattern3(SyncEvents e, patternConfig p) : base(e, p, "Pattern(3)")
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Text = "TestPattern(3)";
-            this.Size = new System.Drawing.Size(pConfig.sWidth, pConfig.sHeight);
-            this.FormBorderStyle = (pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
-            this.mD3d = new Gosub.Direct3d();
-            this.SuspendLayout();
-            this.mD3d.BackColor = System.Drawing.Color.Black;
-            this.mD3d.DxAutoResize = false;
-            this.mD3d.DxFullScreen = (pConfig.wMode == 1);
-            this.mD3d.Name = "mD3d";
-            this.mD3d.Size = new System.Drawing.Size(this.Size.Width, this.Size.Height);
-            this.mD3d.Location = new System.Drawing.Point(0, 0);
-            this.mD3d.TabIndex = 0;
-            this.mD3d.DxLoaded += new Gosub.Direct3d.DxDirect3dDelegate(this.mD3d_DxLoaded);
-            this.mD3d.DxRender3d += new Gosub.Direct3d.DxDirect3dDelegate(this.mD3d_DxRender3d);
-            this.Controls.Add(this.mD3d);
-            this.KeyPreview = true;
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(f_KeyDown);
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-
-        #endregion
-
-        public TestPattern3(SyncEvents e, patternConfig p)
-        {
-            DEBUG.TRACE("Pattern(3)  Class Constructor");
-            _syncEvents = e;
-            pConfig = p;
-            sWidth = p.sWidth;
-            sHeight = p.sHeight;
-            anaXOffset = p.xOffset;
-            anaYOffset = p.yOffset;
-            InitializeComponent();
-        }
-
-        /// <summary>
-        /// Blocks until the pattern ends, disposes the form, then signals ptStopped.
-        /// </summary>
         public static void StartThread(CmdStruct cmdData, SyncEvents e, patternConfig p)
         {
             DEBUG.TRACE("Pattern(3)  StartThread()");
-            Taskbar.Hide();
-            TestPattern3 tp3 = new TestPattern3(e, p);
-            tp3.StartPattern(cmdData);
-            tp3.Dispose();
-            SocketServer.ptStopped.Set();
-            Taskbar.Show();
-            DEBUG.TRACE("Pattern(3)  Exiting Thread");
-            Application.ExitThread();
+            Run(new TestPattern3(e, p), cmdData);
         }
 
-        public static void StopThread()
+        protected override void ParseCmdData(CmdStruct cmdData)
         {
-            DEBUG.TRACE("Pattern(3)  StopThread()");
-            if (killMe) SocketServer.ptStopped.Set();
-            killMe = true;
-        }
-
-        private void StartPattern(CmdStruct cmdData)
-        {
-            DEBUG.TRACE("Pattern(3)  StartPattern()");
-            if (!pConfig.mMode) Cursor.Hide();
-            ParseCmdData(cmdData);
-            CreatePattern();
-            d3dObj = new object[] { cPattern.ToArray() };
-            Show();
-            pTimer.Enabled = true;
-            rTimer.Enabled = true;
-            PatternLoop();
-        }
-
-        private void StopPattern()
-        {
-            DEBUG.TRACE("Pattern(3)  StopPattern()");
-            mD3d.Dispose();
-            pTimer.Dispose();
-            rTimer.Dispose();
-            if (!pConfig.mMode) Cursor.Show();
-        }
-
-        private void ParseCmdData(CmdStruct cmdData)
-        {
-            ushort tVal = (ushort)(cmdData.colorMask >> 6);
-            Timeout = (tVal == 0) ? (ushort)SocketServer.dTimeout : tVal;
-
             color = cmdData.colorMask & 7;
             pCS.Red = (cmdData.colorMask & (int)eColors.cRed) != 0;
             pCS.Green = (cmdData.colorMask & (int)eColors.cGreen) != 0;
@@ -163,7 +71,7 @@ namespace ZenlaVo
             DEBUG.TRACE(String.Format("Pattern(3)  Line Width    {0}", pCS.lWidth));
         }
 
-        private void CreatePattern()
+        protected override d3dPattern[] CreatePattern()
         {
             int[] widths;
             bool horz = (pCS.SubPat & (int)eP3.p3HorzPattern) != 0;
@@ -202,6 +110,7 @@ namespace ZenlaVo
                 else
                     AddSquareBand(start, end, widths[band], horz);
             }
+            return cPattern.ToArray();
         }
 
         /// <summary>
@@ -251,18 +160,6 @@ namespace ZenlaVo
         {
             double level = (1 - Math.Cos(2 * Math.PI * offset / period)) / 2;
             return CGen.GetColorFromStruct(pCS.Red, pCS.Green, pCS.Blue, pCS.VMode, (int)Math.Round(pCS.IRE * level));
-        }
-
-        private void PatternLoop()
-        {
-            // Acknowledged once the pattern is shown and the timers run.
-            SocketServer.socketACK.Set();
-            do
-            {
-                Application.DoEvents();
-                allDone.WaitOne();
-            } while (!killMe);
-            StopPattern();
         }
     }
 }

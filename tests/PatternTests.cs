@@ -107,6 +107,10 @@ namespace ZenlaVo.Tests
             App.Shows(300, 10, 255, 255, 255);
             Assert.Contains(System.Drawing.Color.FromArgb(255, 0, 0), App.Seen(300, 10, 2500));
             Assert.Contains(System.Drawing.Color.FromArgb(255, 255, 255), App.Seen(10, 10, 2500));
+            // 4x4 cells at video levels, primary green, secondary blue.
+            App.Send(0x530a, (1 << 12) | (63 << 6) | 63, 2 | (4 << 3));
+            App.Shows(10, 10, 16, 235, 16);
+            Assert.Contains(System.Drawing.Color.FromArgb(16, 16, 235), App.Seen(10, 10, 2500));
         }
     }
 }
