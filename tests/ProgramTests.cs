@@ -78,8 +78,9 @@ namespace ZenlaVo.Tests
             App.Shows(10, 10, 255, 255, 255);
             App.Key("Escape");
             App.ShowsDesktop();
-            App.Send(0x5301, 100, 7);
-            App.Shows(1000, 700, 255, 255, 255);
+            // Pattern 5 keeps a key handler of its own.
+            App.Send(0x5305, 3, 0x10);
+            App.Shows(1000, 700, 32, 32, 32);
             App.Key("space");
             App.ShowsDesktop();
         }
