@@ -64,11 +64,12 @@ namespace ZenlaVo
         public DEBUG()
         {
             this.InitializeComponent();
-            Show();
+            if (Program.DebugWindow)
+                Show();
             Application.DoEvents();
 
             // The constructor does not return until ExitThreadEvent is signalled, so the thread
-            // that calls StartThread with DebugWindow set stays here pumping messages. WaitOne(0)
+            // that calls StartThread stays here pumping messages. WaitOne(0)
             // only polls; with the 100 ms sleep, queued text shows up within about a tenth of a
             // second.
             do
@@ -133,8 +134,7 @@ namespace ZenlaVo
                 w.AutoFlush = true;
             }
 
-            if (Program.DebugWindow)
-                dbg = new DEBUG();
+            dbg = new DEBUG();
         }
 
 
