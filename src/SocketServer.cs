@@ -28,6 +28,7 @@ namespace ZenlaVo
 		 patternConfig			pConfig;					// passed to thread threadshowpattern
         
 		 Thread				thrdShowPattern;
+		 bool				badCkSum;					// set by the loop when a start command's checksum is wrong
 
  		 public static CmdStruct cmdData;
 
@@ -148,10 +149,11 @@ namespace ZenlaVo
 									cmdData.patternLevel	^= cmdData.RndNum;
 
 									UInt16	CheckSum		= ckSum(ipAddress, cmdData);
+									badCkSum				= (CheckSum != cmdData.CkSum);
 									if ( CheckSum==cmdData.CkSum) 
 										StartPattern();
 									else
-										socketACK.Set();		// nothing starts: release the reply that waits for it
+										socketACK.Set();		// nothing starts: release the reply, which reports it
 								}
 							}
 							break;
@@ -160,6 +162,7 @@ namespace ZenlaVo
 				} catch (Exception ex2) {
 					Console.WriteLine(ex2.ToString());
 				}
+				listener.Close();
 				// signal the parent to shut down...
 				//
 				DEBUG.TRACE(String.Format("Server:  Terminating socket thread..."));
@@ -198,25 +201,34 @@ namespace ZenlaVo
 			Socket handler		= state.workSocket;
 			
 			int bytesRead		= handler.EndReceive(ar);
-			if (bytesRead > 0)
+			state.bytesReceived	+= bytesRead;
+			if (state.bytesReceived >= Marshal.SizeOf(typeof(CmdStruct)))
 			{
 
-				IntPtr pBuf			= Marshal.AllocHGlobal(bytesRead);
-				Marshal.Copy(state.buffer, 0, pBuf, bytesRead);
+				IntPtr pBuf			= Marshal.AllocHGlobal(state.bytesReceived);
+				Marshal.Copy(state.buffer, 0, pBuf, state.bytesReceived);
 
-				cmdData				= (CmdStruct)(Marshal.PtrToStructure(pBuf, typeof(CmdStruct)));
+				CmdStruct cmd		= (CmdStruct)(Marshal.PtrToStructure(pBuf, typeof(CmdStruct)));
 				Marshal.FreeHGlobal(pBuf);	
+				cmdData				= cmd;		// the loop decodes cmdData in place; the reply is made from cmd
 
 				if (Program.loadAll)
-					DEBUG.showCmdData(cmdData);
+					DEBUG.showCmdData(cmd);
 					
-				this.processImmedCmds(handler, ref cmdData);
-				SendResponse(handler, cmdData);
+				this.processImmedCmds(handler, ref cmd);
+				SendResponse(handler, cmd);
+			}
+			else if (bytesRead > 0)
+			{
+				DEBUG.TRACE(String.Format("Server:  Waiting for more data..."));
+				handler.BeginReceive(state.buffer, state.bytesReceived, StateObject.BufferSize - state.bytesReceived, 0, new AsyncCallback(ReadCallback), state);
 			}
 			else
 			{
-				DEBUG.TRACE(String.Format("Server:  Waiting for more data...!!!(probably a bug)!!!"));
-				handler.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0, new AsyncCallback(ReadCallback), state);
+				DEBUG.TRACE("Server:  Connection closed before a whole command packet");
+				handler.Close();
+				cmdData = new CmdStruct();					// no command: the loop only accepts the next connection
+				_syncEvents.NewSocketEvent.Set();
 			}
 		}
 		#endregion - ReadCallback
@@ -271,8 +283,10 @@ namespace ZenlaVo
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Waiting for pattern to start");
 						socketACK.WaitOne();
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Received PatternStart ACK");
-						cmdData.cmdStatus = 0x5299;
+						cmdData.cmdStatus = (UInt16)(badCkSum ? 0x5298 : 0x5299);
 					}
+					else
+						_syncEvents.NewSocketEvent.Set();		// an unknown command: the loop accepts the next connection
 				}
 				break;
 			}
@@ -386,6 +400,7 @@ namespace ZenlaVo
 
 			} catch (Exception e) {
 				Console.WriteLine(e.ToString());
+				((Socket) ar.AsyncState).Close();
 			}
 		}
 

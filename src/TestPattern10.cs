@@ -40,6 +40,8 @@ namespace ZenlaVo
             pCS.sIRE = 37 + ((cmdData.patternLevel >> 6) & 0x3F);
             pCS.VMode = (cmdData.patternLevel & (int)eP10.p10VMode) != 0;
             pCS.sPat = cmdData.patternLevel >> 13;
+            if (pCS.sPat >= TestPattern9.subNames.Length)
+                pCS.sPat = 0;
 
             DEBUG.TRACE("Pattern(10)  ParseCmdData()");
             DEBUG.TRACE(String.Format("Pattern(10)  Blinking {0}", TestPattern9.subNames[pCS.sPat]));

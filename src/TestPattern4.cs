@@ -191,7 +191,7 @@ namespace ZenlaVo
             // The low byte of patternLevel is the step count. Each band draws nBars + 1 steps,
             // which is why the trace adds one.
             pCS.nBars = (UInt16)(cmdData.patternLevel & 0xFF);
-            pCS.nBars = (ushort)((pCS.nBars == 1) ? 2 : pCS.nBars);    // Correct xml file notation of 1 to 2
+            pCS.nBars = (ushort)((pCS.nBars <= 1) ? 2 : pCS.nBars);    // Correct xml file notation of 1 (or 0) to 2
             // When no channel bit is set, all three channels are used, so the ramp is gray rather
             // than black.
             if ((cmdData.colorMask & 0x7) == 0)

@@ -124,6 +124,9 @@ namespace ZenlaVo
             pCS.pIRE = ( 37 + ( cmdData.patternLevel & 0b111111 ) );
             pCS.sIRE = ( 37 + ( ( cmdData.patternLevel & 0b111111000000 ) >> 6 ) );
             pCS.sPat = ( cmdData.patternLevel & 0b1110000000000000 ) >> 13;
+            // Three bits can give 7, one past the tables; it falls back to 0 (4x4).
+            if ( pCS.sPat >= subNames.Length )
+                pCS.sPat = 0;
             pCS.VMode = ( ( cmdData.patternLevel & 0b1000000000000 ) == 0b1000000000000 ) ? true : false;
             // Notify Debug Log
             DEBUG.TRACE("Pattern(9)  ParseCmdData()");

@@ -158,7 +158,8 @@ namespace ZenlaVo
                             // fY is used as the font height and fX as the width here, before the
                             // justification step below reuses both as positions. Only the last
                             // Text element's font is kept in fText and is shared by every element
-                            // that has useFont set.
+                            // that has useFont set; an earlier one is disposed.
+                            if (fText != null) fText.Dispose();
                             fText = new Microsoft.DirectX.Direct3D.Font(dx, (int)((d3dPattern[])d3dObj[subPat])[X].fY,
                                                                             (int)((d3dPattern[])d3dObj[subPat])[X].fX,
                                                     FontWeight.Bold,

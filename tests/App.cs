@@ -66,7 +66,7 @@ namespace ZenlaVo.Tests
         /// Sends a command as the calibration program does and returns the decoded reply, or
         /// throws when none comes.
         /// </summary>
-        public static CmdStruct Send(int command, int patternLevel = 0, int colorMask = 0, bool badChecksum = false)
+        public static CmdStruct Send(int command, int patternLevel = 0, int colorMask = 0, bool badChecksum = false, bool split = false)
         {
             CmdStruct c = new CmdStruct();
             c.metaCommand = (ushort)command;
@@ -82,7 +82,14 @@ namespace ZenlaVo.Tests
             {
                 s.ReceiveTimeout = 20000;
                 s.Connect(SocketServer.ipAddress, StateObject.PortNum);
-                s.Send(packet);
+                if (split)
+                {
+                    s.Send(packet, 5, SocketFlags.None);
+                    Thread.Sleep(300);
+                    s.Send(packet, 5, 7, SocketFlags.None);
+                }
+                else
+                    s.Send(packet);
                 if (s.Receive(packet) != 12)
                     throw new IOException("no reply");
             }

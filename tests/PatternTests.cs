@@ -97,6 +97,10 @@ namespace ZenlaVo.Tests
             App.Send(0x5309, (63 << 6) | 63, 7);
             App.Shows(10, 10, 255, 255, 255);
             App.Shows(300, 10, 0, 0, 0);
+            // Sub-pattern 7, past the tables, falls back to 4x4; primary red, secondary white.
+            App.Send(0x5309, (7 << 13) | (63 << 6) | 63, 1 | (7 << 3));
+            App.Shows(10, 10, 255, 0, 0);
+            App.Shows(300, 10, 255, 255, 255);
         }
 
         [Fact]
@@ -107,8 +111,8 @@ namespace ZenlaVo.Tests
             App.Shows(300, 10, 255, 255, 255);
             Assert.Contains(System.Drawing.Color.FromArgb(255, 0, 0), App.Seen(300, 10, 2500));
             Assert.Contains(System.Drawing.Color.FromArgb(255, 255, 255), App.Seen(10, 10, 2500));
-            // 4x4 cells at video levels, primary green, secondary blue.
-            App.Send(0x530a, (1 << 12) | (63 << 6) | 63, 2 | (4 << 3));
+            // Sub-pattern 7 falls back to 4x4 cells; video levels, primary green, secondary blue.
+            App.Send(0x530a, (7 << 13) | (1 << 12) | (63 << 6) | 63, 2 | (4 << 3));
             App.Shows(10, 10, 16, 235, 16);
             Assert.Contains(System.Drawing.Color.FromArgb(16, 16, 235), App.Seen(10, 10, 2500));
         }

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -54,6 +56,9 @@ namespace ZenlaVo.Tests
             Assert.Equal(0x5299, r.cmdStatus);
             Assert.Equal((v.Major << 8) + v.Minor, r.patternLevel);
             Assert.Equal((v.Build << 8) + v.Revision, r.colorMask);
+            // A packet that arrives in two reads is answered as one.
+            r = App.Send(0x5204, split: true);
+            Assert.Equal(new[] { 0x5204, 0x5299, (v.Major << 8) + v.Minor }, new int[] { r.metaCommand, r.cmdStatus, r.patternLevel });
         }
 
         [Fact]
@@ -65,7 +70,8 @@ namespace ZenlaVo.Tests
         [Fact]
         public void StopPattern_closes_the_pattern()
         {
-            Assert.Equal(0x5299, App.Send(0x5301, 100, 7).cmdStatus);
+            CmdStruct r = App.Send(0x5301, 100, 7);
+            Assert.Equal(new[] { 0x5301, 0x5299, 100, 7 }, new int[] { r.metaCommand, r.cmdStatus, r.patternLevel, r.colorMask });
             App.Shows(1000, 700, 255, 255, 255);
             Assert.Equal(0x5299, App.Send(0x5203).cmdStatus);
             App.ShowsDesktop();
@@ -94,11 +100,18 @@ namespace ZenlaVo.Tests
         }
 
         [Fact]
-        public void A_bad_checksum_or_an_unknown_pattern_starts_nothing()
+        public void A_bad_checksum_an_unknown_pattern_or_command_or_a_closed_connection_starts_nothing()
         {
-            App.Send(0x5301, 100, 7, badChecksum: true);
+            Assert.Equal(0x5298, App.Send(0x5301, 100, 7, badChecksum: true).cmdStatus);
             Assert.Equal(0x5298, App.Send(0x5320, 100, 7).cmdStatus);
             Assert.All(App.Seen(1000, 700, 1500), c => Assert.Equal(0, c.ToArgb() & 0xFFFFFF));
+            Assert.Equal(0x5298, App.Send(0x5205).cmdStatus);
+            Assert.Equal(0x5299, App.Send(0x5204).cmdStatus);
+            // A client that closes without sending: the server closes its side (no CLOSE_WAIT on
+            // 21059 = 0x5243) and answers the next one.
+            using (Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
+                s.Connect(SocketServer.ipAddress, StateObject.PortNum);
+            Assert.True(App.Eventually(() => !Regex.IsMatch(File.ReadAllText("/proc/net/tcp"), ":5243 \\S+ 08 ")));
             Assert.Equal(0x5299, App.Send(0x5204).cmdStatus);
         }
 

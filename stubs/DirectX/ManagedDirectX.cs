@@ -208,5 +208,14 @@ namespace Microsoft.DirectX.Direct3D
                 return font.Height;
             }
         }
+
+        public void Dispose()
+        {
+            lock (this)
+            {
+                font.Dispose();
+                measure.Dispose();
+            }
+        }
     }
 }
