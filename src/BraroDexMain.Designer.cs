@@ -12,8 +12,8 @@ namespace ZenlaVo
     {
         #region Windows Form Designer generated code
         /// <summary>
-        /// Creates all controls, then finishes setup by calling InitializeComponentPart2 through
-        /// Part7 in order.
+        /// Creates all controls, then finishes setup by calling the Initialize methods of the other
+        /// BraroDexMain files in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -895,12 +895,12 @@ namespace ZenlaVo
             this.MgntaBtn5005.FlatAppearance.BorderSize = 0;
             this.MgntaBtn5005.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.MgntaBtn5005.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeRedYellowGreenButtons();
+            this.InitializeCyanBlueWhiteButtons();
+            this.InitializeWindowAndConvergenceControls();
+            this.InitializeGrayscaleAndBrightnessControls();
+            this.InitializeCheckerboardAndColorCalibrationControls();
+            this.InitializeMultiLineAndAboutControls();
         }
         #endregion
     }

@@ -15,7 +15,7 @@ namespace ZenlaVo
         /// <summary>
         /// Resumes layout on every container, so run it after all other control setup.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeMultiLineAndAboutControls()
         {
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BraroDexMain));

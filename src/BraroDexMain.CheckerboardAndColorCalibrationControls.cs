@@ -23,7 +23,7 @@ namespace ZenlaVo
         /// Video and PC segment panels share one spot; only the PC panel starts visible, matching
         /// the default PC Levels.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeCheckerboardAndColorCalibrationControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BraroDexMain));
             this.Lbl_BrtCont_Chk16x9.TabIndex = 8031;

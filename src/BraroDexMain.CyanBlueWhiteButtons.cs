@@ -15,7 +15,7 @@ namespace ZenlaVo
         /// <summary>
         /// Button shade is 16 + 219 × step / 100, truncated, so step 50 gives 125.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeCyanBlueWhiteButtons()
         {
             this.CyanBtn6090.UseVisualStyleBackColor = false;
             this.CyanBtn6090.Click += new System.EventHandler(this.RasterWindowColorBtn_Click);

@@ -13,7 +13,7 @@ namespace ZenlaVo
         /// <summary>
         /// Button images load by string key; keys must match BraroDexMain resources.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeGrayscaleAndBrightnessControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BraroDexMain));
             this.Btn_MultiLn_SqWvHorzLoFreq.Click += new System.EventHandler(this.Btn_MultiLn_Pattern_Click);

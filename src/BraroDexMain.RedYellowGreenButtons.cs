@@ -9,7 +9,7 @@ namespace ZenlaVo
 		/// Swatch levels run from 16 at 0% to 235 at 100%. TabIndex is the colour group times 1000
 		/// plus percent/5.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeRedYellowGreenButtons()
 		{
 			this.MgntaBtn5005.ForeColor = System.Drawing.Color.White;
 			this.MgntaBtn5005.Location = new System.Drawing.Point(36, 25);

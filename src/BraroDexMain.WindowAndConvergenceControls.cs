@@ -18,7 +18,7 @@ namespace ZenlaVo
         /// Déclare tous les contrôles dynamiquement.
         /// </summary>
 
-        private void InitializeComponentPart4()
+        private void InitializeWindowAndConvergenceControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BraroDexMain));
             Cmbo_SldWnd_APL.Items.AddRange(new object[] {
