@@ -88,7 +88,7 @@ namespace ZenlaVo
 
 				IPHostEntry ipHostInfo				= Dns.Resolve(Dns.GetHostName());
 				ipAddress							= ipHostInfo.AddressList[0];
-				IPEndPoint localEndPoint			= new IPEndPoint(ipAddress, 21059);
+				IPEndPoint localEndPoint			= new IPEndPoint(ipAddress, StateObject.PortNum);
 
 				Socket listener						= new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
@@ -109,23 +109,23 @@ namespace ZenlaVo
 						DEBUG.TRACE(String.Format("Server:  Waiting for a connection..."));
 						ConnectionIndex = WaitHandle.WaitAny(_syncEvents.EventArray);
 						DEBUG.TRACE(String.Format("Server:  Received a connection interrupt:  {0}", ConnectionIndex));
-						if (ConnectionIndex == 2)
+						if (ConnectionIndex == (int)eEvents.exitProgram)
 							break;
                     
 						DEBUG.TRACE(String.Format("Server:  Received a command packet..."));
-						switch ((cmdData.metaCommand ^ cmdData.RndNum))
+						switch (cmdData.metaCommand ^ cmdData.RndNum)
 						{
-							case 0x5201:
+							case (int)eCmds.Initialize:
 								DEBUG.TRACE("Server:  Cmd(Initialize)");
 								break;
-							case 0x5202:
-							case 0x5203:
+							case (int)eCmds.Terminate:
+							case (int)eCmds.StopPattern:
 							{
 								// stop the current pattern
 								//
 								StopPattern();
 
-								if ((cmdData.metaCommand ^ cmdData.RndNum) == 0x5202)
+								if ((cmdData.metaCommand ^ cmdData.RndNum) == (int)eCmds.Terminate)
 								{
 									DEBUG.TRACE("Server:  Cmd(Terminate)");
 									KeepTrying = false;
@@ -191,7 +191,6 @@ namespace ZenlaVo
 		public void ReadCallback(IAsyncResult ar)
 		{
 			
-			String content		= String.Empty;
 			DEBUG.TRACE(String.Format("Server:  Receiving command packet from socket..."));
 
 
@@ -236,19 +235,19 @@ namespace ZenlaVo
 		#region processImmedCmds
 		private void processImmedCmds(Socket handler, ref CmdStruct cmdData)
 		{
-			cmdData.cmdStatus	= 0x5298;
+			cmdData.cmdStatus	= (UInt16)eCmds.CmdError;
 
 			switch (cmdData.metaCommand ^ cmdData.RndNum)
 			{
-				case 0x5201:
-				case 0x5202:
-				case 0x5203:
+				case (int)eCmds.Initialize:
+				case (int)eCmds.Terminate:
+				case (int)eCmds.StopPattern:
 				{
-					cmdData.cmdStatus = 0x5299;
+					cmdData.cmdStatus = (UInt16)eCmds.CmdComplete;
 					_syncEvents.NewSocketEvent.Set();
 				}
 				break;
-				case 0x5204:
+				case (int)eCmds.GetVer:
 				{
 					DEBUG.TRACE("Server:  Cmd(GetVer)");
 
@@ -259,7 +258,7 @@ namespace ZenlaVo
 					cmdData.patternLevel	= (UInt16)(((Convert.ToUInt16(ver2[0])<<8) + Convert.ToUInt16(ver2[1])) ^ cmdData.RndNum);
 					cmdData.colorMask		= (UInt16)(((Convert.ToUInt16(ver2[2])<<8) + Convert.ToUInt16(ver2[3])) ^ cmdData.RndNum);
 
-					cmdData.cmdStatus	= 0x5299;
+					cmdData.cmdStatus	= (UInt16)eCmds.CmdComplete;
 					
 					Count1				= 0x5555 >> 8;
 					Count2				= 0xAAAA >> 8;
@@ -283,7 +282,7 @@ namespace ZenlaVo
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Waiting for pattern to start");
 						socketACK.WaitOne();
 						DEBUG.TRACE("Server:  Cmd(StartPattern).  Received PatternStart ACK");
-						cmdData.cmdStatus = (UInt16)(badCkSum ? 0x5298 : 0x5299);
+						cmdData.cmdStatus = (UInt16)(badCkSum ? eCmds.CmdError : eCmds.CmdComplete);
 					}
 					else
 						_syncEvents.NewSocketEvent.Set();		// an unknown command: the loop accepts the next connection
@@ -416,7 +415,7 @@ namespace ZenlaVo
 
 			DEBUG.TRACE("Server:  StartPattern()");
 
-			if (!hasPattern((int)cmdData.metaCommand & 0x00FF))
+			if (!hasPattern(cmdData.metaCommand & 0x00FF))
 			{
 				DEBUG.TRACE("Server:  No pattern descriptor for the requested ID");
 				return;
@@ -426,7 +425,7 @@ namespace ZenlaVo
 			ptStopped.WaitOne();					    // Kill and destroy the current thread and the mydevice object...
 
 			// Get the selected pattern ID from the low byte of the meta command
-			PatternPtr	= ((int)cmdData.metaCommand & 0x00FF);
+			PatternPtr	= cmdData.metaCommand & 0x00FF;
 
 			thrdShowPattern = new Thread(new ThreadStart(tStartPattern));
 			thrdShowPattern.Priority = ThreadPriority.Highest;
