@@ -359,7 +359,7 @@ namespace ZenlaVo
                     // The font record takes one slot ahead of the bars, so rptr already counts it
                     // when the bars are laid out.
                     Array.Resize(ref rampPattern, ++rptr);
-                    rampPattern[rptr - 1].sType = 4096;
+                    rampPattern[rptr - 1].sType = (int)BridgeType.Text;
                     rampPattern[rptr - 1].fY = fFontHeight;
                     rampPattern[rptr - 1].fX = fFontWidth;
                 }
@@ -383,7 +383,7 @@ namespace ZenlaVo
                 }
 
                 // In stepped mode, slot 0 becomes a background at level 0.
-                rampPattern[0].sType = 260;
+                rampPattern[0].sType = (int)BridgeType.Bit10Pattern;
                 rampPattern[0].rColor = 7;
                 rampPattern[0].rIRE = 0;
                 rampPattern[0].rVMode = pCS.VMode;
@@ -411,7 +411,7 @@ namespace ZenlaVo
                             int iFont = FontText(pCS.VMode, iColor);
                             ptr = rptr + (barID * (pCS.nBars + 1)) + i;
 
-                            rampPattern[ptr].sType = 258;
+                            rampPattern[ptr].sType = (int)BridgeType.RGB888Pattern;
                             rampPattern[ptr].sX = rX[barID];
                             rampPattern[ptr].eX = sX[barID];
                             // A frame squeezes the steps into 0.05..0.95, so step i starts at 0.05
@@ -480,7 +480,7 @@ namespace ZenlaVo
                             int iFont = FontText(pCS.VMode, iColor);
                             ptr = rptr + (barID * (pCS.nBars + 1)) + i;
 
-                            rampPattern[ptr].sType = 258;
+                            rampPattern[ptr].sType = (int)BridgeType.RGB888Pattern;
                             rampPattern[ptr].sX = (tFrame) + ((pCS.Frame ? 0.9 : 1.0) * ((i + 0) * rx_dist / x_res));
                             rampPattern[ptr].eX = (tFrame) + ((pCS.Frame ? 0.9 : 1.0) * ((i + 1) * rx_dist / x_res));
                             rampPattern[ptr].sY = rX[barID];

@@ -267,8 +267,8 @@ namespace ZenlaVo
 		}
 		
 		/// <summary>
-		/// Changes the selected array in place. Entries with sType 260 get the requested level in
-		/// rIRE only, entries with 772 get it in rIRE and bIRE, and all other entries keep their
+		/// Changes the selected array in place. Bit10Pattern entries get the requested level in
+		/// rIRE only, PatternWithBlink entries get it in rIRE and bIRE, and all other entries keep their
 		/// fixed levels.
 		/// </summary>
 		private void AdjustColorBrightness()
@@ -277,10 +277,10 @@ namespace ZenlaVo
 			{
 				switch(((d3dPattern[])(d3dObj[subPat]))[x].sType)
 				{
-				case 260:
+				case (int)BridgeType.Bit10Pattern:
 					((d3dPattern[])(d3dObj[subPat]))[x].rIRE = pCS.IRE;
 					break;
-				case 772:
+				case (int)BridgeType.PatternWithBlink:
 					((d3dPattern[])(d3dObj[subPat]))[x].rIRE = pCS.IRE;
 					((d3dPattern[])(d3dObj[subPat]))[x].bIRE = pCS.IRE;
 					break;

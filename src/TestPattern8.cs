@@ -377,7 +377,7 @@ namespace ZenlaVo
                 Upper = cPattern.GetUpperBound(0) + 1;
                 Array.Resize(ref cPattern, Upper += 1);
                 
-                cPattern[Upper - 1].sType = 0x1000;  // LogoRect
+                cPattern[Upper - 1].sType = (int)BridgeType.Text;  // LogoRect
                 cPattern[Upper - 1].fY    = (double)(sHeight / 50);
                 cPattern[Upper - 1].fX    = (double)(sHeight / 100);
 

@@ -61,7 +61,7 @@ public struct d3dPattern
         // sType records which constructor built the pattern; this one is 0x0104, the encoded-color
         // form. The start and end points are copied into osX/osY and oeX/oeY as well, so the
         // originals remain after sX..eY are changed.
-        sType = 0x0104; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
+        sType = (int)BridgeType.Bit10Pattern; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
         // rColor is a 3-bit channel encoding and rIRE a brightness percentage; rVMode picks video
         // levels (16-235) over PC levels (0-255) when they are turned into a color.
         eX = xEnd; eY = yEnd; oeX = xEnd; oeY = yEnd; rColor = colorEncoding; rIRE = colorBrightness; rVMode = colorMode;
@@ -81,7 +81,7 @@ public struct d3dPattern
     {
         // Type 0x0102: the color comes straight from R, G and B, with no encoding, brightness or
         // mode applied.
-        sType = 0x0102; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
+        sType = (int)BridgeType.RGB888Pattern; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
         eX = xEnd; eY = yEnd; oeX = xEnd; oeY = yEnd; rColor = 0; rIRE = 0; rVMode = false;
         aColor = Color.Black; R = redValue; G = greenValue; B = blueValue; AColor = BColor = CColor = DColor = Color.Black; bColor = 0;
         bIRE = 0; bVMode = false; blnk = false; blnkSpeed = 0; blnkColor = Color.Black; blnkAColor = blnkBColor =
@@ -139,7 +139,7 @@ public struct d3dPattern
     {
         // Type 0x0502: the RGB pattern with motion; the speed, direction and distance are stored
         // exactly as passed in.
-        sType = 0x0502; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
+        sType = (int)BridgeType.RGB888Char; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
         eX = xEnd; eY = yEnd; oeX = xEnd; oeY = yEnd; rColor = 0; rIRE = 0; rVMode = false;
         aColor = Color.Black; R = redValue; G = greenValue; B = blueValue; AColor = BColor = CColor = DColor = Color.Black; bColor = 0;
         bIRE = 0; bVMode = false; blnk = false; blnkSpeed = 0; blnkColor = Color.Black; blnkAColor = blnkBColor = blnkCColor = blnkDColor = Color.Black;
@@ -189,7 +189,7 @@ public struct d3dPattern
     {
         // Type 0x0304: the blinking form of 0x0104. The blink color is held as its own encoding,
         // brightness and mode, not as a Color, so blnkColor stays black.
-        sType = 0x0304; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
+        sType = (int)BridgeType.PatternWithBlink; sX = xStart; sY = yStart; osX = xStart; osY = yStart; sXAdj = xAdj; sYAdj = yAdj;
         eX = xEnd; eY = yEnd; oeX = xEnd; oeY = yEnd; rColor = colorEncoding; rIRE = colorBrightness; rVMode = colorMode;
         aColor = Color.Black; R = 0; G = 0; B = 0; AColor = BColor = CColor = DColor = Color.Black; bColor = blinkColorEncoding;
         bIRE = blinkColorBrightness; bVMode = blinkVMode; blnk = useBlinking; blnkSpeed = blinkSpeed;
