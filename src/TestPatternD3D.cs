@@ -180,16 +180,16 @@ namespace ZenlaVo
                     // motion oscillates around. The analyzer offset is added later, so the stored
                     // values never include it.
                     double nsy = ((d3dPattern[])d3dObj[subPat])[X].sY * H;
-                    double nex0 = ((d3dPattern[])d3dObj[subPat])[X].eX * W;
+                    double nex = ((d3dPattern[])d3dObj[subPat])[X].eX * W;
                     ney = ((d3dPattern[])d3dObj[subPat])[X].eY * H;
                     ((d3dPattern[])d3dObj[subPat])[X].osX = ((d3dPattern[])d3dObj[subPat])[X].sX = nsx;
                     ((d3dPattern[])d3dObj[subPat])[X].osY = ((d3dPattern[])d3dObj[subPat])[X].sY = nsy;
-                    ((d3dPattern[])d3dObj[subPat])[X].oeX = ((d3dPattern[])d3dObj[subPat])[X].eX = nex0;
+                    ((d3dPattern[])d3dObj[subPat])[X].oeX = ((d3dPattern[])d3dObj[subPat])[X].eX = nex;
                     ((d3dPattern[])d3dObj[subPat])[X].oeY = ((d3dPattern[])d3dObj[subPat])[X].eY = ney;
 
                     // Apply Analyzer Offset
                     nsx = nsx + anaXOffset;
-                    nex0 = nex0 + anaXOffset;
+                    nex = nex + anaXOffset;
                     nsy = nsy + anaYOffset;
                     ney = ney + anaYOffset;
 
@@ -197,11 +197,11 @@ namespace ZenlaVo
                     // (s,e),(e,s),(e,e). Together they cover the rectangle with A at top-left, B
                     // at top-right, D at bottom-left and C at bottom-right.
                     vTex[X * 6].Position = new Vector4((float)nsx, (float)nsy, 0, 1f);
-                    vTex[(X * 6) + 1].Position = new Vector4((float)nex0, (float)nsy, 0, 1f);
+                    vTex[(X * 6) + 1].Position = new Vector4((float)nex, (float)nsy, 0, 1f);
                     vTex[(X * 6) + 2].Position = new Vector4((float)nsx, (float)ney, 0, 1f);
                     vTex[(X * 6) + 3].Position = new Vector4((float)nsx, (float)ney, 0, 1f);
-                    vTex[(X * 6) + 4].Position = new Vector4((float)nex0, (float)nsy, 0, 1f);
-                    vTex[(X * 6) + 5].Position = new Vector4((float)nex0, (float)ney, 0, 1f);
+                    vTex[(X * 6) + 4].Position = new Vector4((float)nex, (float)nsy, 0, 1f);
+                    vTex[(X * 6) + 5].Position = new Vector4((float)nex, (float)ney, 0, 1f);
 
                     vTex[X * 6].Color = ((d3dPattern[])d3dObj[subPat])[X].AColor.ToArgb();
                     vTex[(X * 6) + 1].Color = ((d3dPattern[])d3dObj[subPat])[X].BColor.ToArgb();
@@ -234,13 +234,13 @@ namespace ZenlaVo
                         switch (((d3dPattern[])d3dObj[subPat])[X].fXJustify)
                         {
                             case (int)eFontJustify.fLeft:
-                                ((d3dPattern[])d3dObj[subPat])[X].fX = nsx + ((nex0 - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX);
+                                ((d3dPattern[])d3dObj[subPat])[X].fX = nsx + ((nex - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX);
                                 break;
                             case (int)eFontJustify.fCenter:
-                                ((d3dPattern[])d3dObj[subPat])[X].fX = nsx + ((nex0 - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX) + ((nex0 - nsx) / 2) - (mSize.Width / 2);
+                                ((d3dPattern[])d3dObj[subPat])[X].fX = nsx + ((nex - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX) + ((nex - nsx) / 2) - (mSize.Width / 2);
                                 break;
                             case (int)eFontJustify.fRight:
-                                ((d3dPattern[])d3dObj[subPat])[X].fX = nex0 - ((nex0 - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX) - mSize.Width;
+                                ((d3dPattern[])d3dObj[subPat])[X].fX = nex - ((nex - nsx) * ((d3dPattern[])d3dObj[subPat])[X].fX) - mSize.Width;
                                 break;
                         }
                         switch (((d3dPattern[])d3dObj[subPat])[X].fYJustify)
@@ -278,7 +278,7 @@ namespace ZenlaVo
                         nsy = anaYOffset + ((d3dPattern[])d3dObj[subPat])[X].cCenterY * H;
                         // The radius is scaled by width only, so it is a pixel radius on both axes
                         // and the circle stays round on a non-square screen.
-                        nex0 = ((d3dPattern[])d3dObj[subPat])[X].cRadius * W;
+                        nex = ((d3dPattern[])d3dObj[subPat])[X].cRadius * W;
 
                         Array.Resize(ref cArray, m + 1);
 
@@ -287,7 +287,7 @@ namespace ZenlaVo
                         // There are 4 segments per pixel of radius. For example, a radius of 100
                         // px gives 400 segments and 401 points. A radius under 0.25 px gives 0
                         // segments, so the loop is skipped and only the closing point is set.
-                        j = (int)(4 * nex0);
+                        j = (int)(4 * nex);
                         cArray[c].vLine = new Vector2[j + 1];
                         int l;
                         double x;
@@ -296,14 +296,14 @@ namespace ZenlaVo
                         {
                             x = Math.Cos(l * 2 * Math.PI / j);
                             y = Math.Sin(l * 2 * Math.PI / j);
-                            cArray[c].vLine[l].X = (float)(nsx + nex0 * x);
-                            cArray[c].vLine[l].Y = (float)(nsy + nex0 * y);
+                            cArray[c].vLine[l].X = (float)(nsx + nex * x);
+                            cArray[c].vLine[l].Y = (float)(nsy + nex * y);
                         }
                         // close the oval
                         x = Math.Cos(0d / j);
                         y = Math.Sin(0d / j);
-                        cArray[c].vLine[l].X = (float)(nsx + nex0 * x);
-                        cArray[c].vLine[l].Y = (float)(nsy + nex0 * y);
+                        cArray[c].vLine[l].X = (float)(nsx + nex * x);
+                        cArray[c].vLine[l].Y = (float)(nsy + nex * y);
 
                     }
 
@@ -384,7 +384,7 @@ namespace ZenlaVo
                 if (((d3dPattern[])d3dObj[subPat])[i].motion)
                 {
                     double a;
-                    double d, motionDistance;
+                    double d;
                     // The phase runs from 0 to 2π over each mSpeed milliseconds, so the element
                     // swings ±mDistance around its rest position. For example, mSpeed 2000 gives
                     // one full back-and-forth swing every 2 s. mSpeed must be nonzero.
@@ -397,28 +397,24 @@ namespace ZenlaVo
                     switch (((d3dPattern[])d3dObj[subPat])[i].mDirection)
                     {
                         case (int)Direction.Right:
-                            motionDistance = ((d3dPattern[])d3dObj[subPat])[i].mDistance;
-                            d = motionDistance * Math.Sin(a);
+                            d = ((d3dPattern[])d3dObj[subPat])[i].mDistance * Math.Sin(a);
                             // The moved position is written back to sX/eX, but each frame is
                             // computed from osX/oeX, so the error never accumulates.
                             sx = ((d3dPattern[])d3dObj[subPat])[i].sX = ((d3dPattern[])d3dObj[subPat])[i].osX + d;
                             ex = ((d3dPattern[])d3dObj[subPat])[i].eX = ((d3dPattern[])d3dObj[subPat])[i].oeX + d;
                             break;
                         case (int)Direction.Left:
-                            motionDistance = ((d3dPattern[])d3dObj[subPat])[i].mDistance;
-                            d = motionDistance * Math.Sin(a);
+                            d = ((d3dPattern[])d3dObj[subPat])[i].mDistance * Math.Sin(a);
                             sx = ((d3dPattern[])d3dObj[subPat])[i].sX = ((d3dPattern[])d3dObj[subPat])[i].osX - d;
                             ex = ((d3dPattern[])d3dObj[subPat])[i].eX = ((d3dPattern[])d3dObj[subPat])[i].oeX - d;
                             break;
                         case (int)Direction.Top:
-                            motionDistance = ((d3dPattern[])d3dObj[subPat])[i].mDistance;
-                            d = motionDistance * Math.Sin(a);
+                            d = ((d3dPattern[])d3dObj[subPat])[i].mDistance * Math.Sin(a);
                             sy = ((d3dPattern[])d3dObj[subPat])[i].sY = ((d3dPattern[])d3dObj[subPat])[i].osY + d;
                             ey = ((d3dPattern[])d3dObj[subPat])[i].eY = ((d3dPattern[])d3dObj[subPat])[i].oeY + d;
                             break;
                         case (int)Direction.Bottom:
-                            motionDistance = ((d3dPattern[])d3dObj[subPat])[i].mDistance;
-                            d = motionDistance * Math.Sin(a);
+                            d = ((d3dPattern[])d3dObj[subPat])[i].mDistance * Math.Sin(a);
                             sy = ((d3dPattern[])d3dObj[subPat])[i].sY = ((d3dPattern[])d3dObj[subPat])[i].osY - d;
                             ey = ((d3dPattern[])d3dObj[subPat])[i].eY = ((d3dPattern[])d3dObj[subPat])[i].oeY - d;
                             break;
@@ -475,8 +471,7 @@ namespace ZenlaVo
                     k = ((d3dPattern[])d3dObj[subPat])[i].cIndex;
                     dLine.Antialias = ((d3dPattern[])d3dObj[subPat])[i].cAntiAlias;
                     dLine.Width = (float)((d3dPattern[])d3dObj[subPat])[i].cWidth;
-                    Color circleColor = ((d3dPattern[])d3dObj[subPat])[i].cColor;
-                    dLine.Draw(cArray[k].vLine, circleColor);
+                    dLine.Draw(cArray[k].vLine, ((d3dPattern[])d3dObj[subPat])[i].cColor);
                 }
 
             }
@@ -489,9 +484,7 @@ namespace ZenlaVo
             // example, with 255 shades the step is 38, so fColor 200 gives 162 and fColor 100
             // gives 138, which moves the value toward mid-range.
             int inc = (CGen.GetMaxShades(VMode) * fColorAdjust) / 100;	// increment or decrement
-            int r = (fColor > 128 ? fColor - inc : fColor + inc);
-
-            return r;
+            return fColor > 128 ? fColor - inc : fColor + inc;
         }
     }
 
