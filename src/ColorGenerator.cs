@@ -53,8 +53,8 @@ namespace ZenlaVo
             int rLevel;
             // Video mode: 16 + IRE% of 219, so 100 gives 235 and 50 gives 16 + 109 = 125. Channels
             // that are off stay at 16, not 0. The float result is cut off, not rounded.
-            if (VMode) { vLevel = (int)vBlack + (int)(((float)IRE / 100.0f) * 219.0f); rLevel = vBlack; }
-            else { vLevel = (int)((float)IRE / 100.0f * 255.0f); rLevel = 0; }
+            if (VMode) { vLevel = vBlack + (int)((IRE / 100.0f) * 219.0f); rLevel = vBlack; }
+            else { vLevel = (int)(IRE / 100.0f * 255.0f); rLevel = pBlack; }
             // The color is fully opaque, unlike the packed-int methods in this class.
             return System.Drawing.Color.FromArgb((Red ? vLevel : rLevel), (Green ? vLevel : rLevel), (Blue ? vLevel : rLevel));
         }
@@ -67,8 +67,8 @@ namespace ZenlaVo
             int vLevel;
             int rLevel;
             // The same math as GetColorFromStruct; a change to either must be made to both.
-            if (VMode) { vLevel = (int)vBlack + (int)(((float)IRE / 100.0f) * 219.0f); rLevel = vBlack; }
-            else { vLevel = (int)((float)IRE / 100.0f * 255.0f); rLevel = 0; }
+            if (VMode) { vLevel = vBlack + (int)((IRE / 100.0f) * 219.0f); rLevel = vBlack; }
+            else { vLevel = (int)(IRE / 100.0f * 255.0f); rLevel = pBlack; }
             return System.Drawing.Color.FromArgb((Red ? vLevel : rLevel), (Green ? vLevel : rLevel), (Blue ? vLevel : rLevel));
         }
         /// <summary>
@@ -86,9 +86,9 @@ namespace ZenlaVo
         public int GetIRELevel(bool VMode, int IRE)
         {
             if (VMode == false)
-                return (int)(((float)IRE / 100.0f) * 255.0f);
+                return (int)((IRE / 100.0f) * 255.0f);
             else
-                return (int)vBlack + (int)(((float)IRE / 100.0f) * 219.0f);
+                return vBlack + (int)((IRE / 100.0f) * 219.0f);
         }
 
         /// <summary>
