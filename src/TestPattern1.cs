@@ -33,12 +33,12 @@ namespace ZenlaVo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Text = "TestPattern(1)";
             this.Size = new System.Drawing.Size(pConfig.sWidth, pConfig.sHeight);
-            this.FormBorderStyle = (pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
+            this.FormBorderStyle = (pConfig.wMode == (int)eWMode.fScreenResizeable) ? FormBorderStyle.Sizable : FormBorderStyle.None;
             this.mD3d = new Gosub.Direct3d();
             this.SuspendLayout();
             this.mD3d.BackColor = System.Drawing.Color.Black;
             this.mD3d.DxAutoResize = false;
-            this.mD3d.DxFullScreen = (pConfig.wMode == 1);
+            this.mD3d.DxFullScreen = (pConfig.wMode == (int)eWMode.fScreenExclusive);
             this.mD3d.Name = "mD3d";
             this.mD3d.Size = new System.Drawing.Size(this.Size.Width, this.Size.Height);
             this.mD3d.Location = new System.Drawing.Point(0, 0);
@@ -168,13 +168,13 @@ namespace ZenlaVo
 
             // The high byte of patternLevel is the window size in percent, with 0 meaning 50. The
             // low byte is the level.
-            pCS.APLSize = (UInt16)(((UInt16) (cmdData.patternLevel >> 8) == 0) ? 50 : (UInt16) (cmdData.patternLevel >> 8));
+            pCS.APLSize = ((cmdData.patternLevel >> 8) == 0) ? 50 : cmdData.patternLevel >> 8;
             pCS.IRE = cmdData.patternLevel & 0xFF;
-            pCS.Red = ((UInt16)cmdData.colorMask & 0x1) == 0x1;
-            pCS.Green = ((UInt16)cmdData.colorMask & 0x2) == 0x2;
-            pCS.Blue = ((UInt16)cmdData.colorMask & 0x4) == 0x4;
-            pCS.VMode = ((UInt16)cmdData.colorMask & 0x8) == 0x8;
-            pCS.Window = ((UInt16)cmdData.colorMask & 0x10) == 0x10;
+            pCS.Red = (cmdData.colorMask & (int)eColors.cRed) != 0;
+            pCS.Green = (cmdData.colorMask & (int)eColors.cGreen) != 0;
+            pCS.Blue = (cmdData.colorMask & (int)eColors.cBlue) != 0;
+            pCS.VMode = (cmdData.colorMask & (int)eP1.p1VMode) != 0;
+            pCS.Window = (cmdData.colorMask & (int)eP1.p1Window) != 0;
 
             // Both slots follow the command's video mode. Only slot 1 takes the color bits and
             // level.

@@ -50,7 +50,7 @@ namespace ZenlaVo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Text = "TestPattern(4)";
             this.Size = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-            this.FormBorderStyle = (pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
+            this.FormBorderStyle = (pConfig.wMode == (int)eWMode.fScreenResizeable) ? FormBorderStyle.Sizable : FormBorderStyle.None;
             this.mD3d = new Gosub.Direct3d();
             this.SuspendLayout();
             // 
@@ -58,7 +58,7 @@ namespace ZenlaVo
             // 
             this.mD3d.BackColor = System.Drawing.Color.Black;
             this.mD3d.DxAutoResize = false;
-            this.mD3d.DxFullScreen = (pConfig.wMode == 1);
+            this.mD3d.DxFullScreen = (pConfig.wMode == (int)eWMode.fScreenExclusive);
             this.mD3d.Location = new System.Drawing.Point(0, 0);
             this.mD3d.Name = "mD3d";
             this.mD3d.Size = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
@@ -202,19 +202,19 @@ namespace ZenlaVo
             }
             else
             {
-                pCS.Red = ((cmdData.colorMask & 0x1) == 0x1);
-                pCS.Green = ((cmdData.colorMask & 0x2) == 0x2);
-                pCS.Blue = ((cmdData.colorMask & 0x4) == 0x4);
+                pCS.Red = (cmdData.colorMask & (int)eColors.cRed) != 0;
+                pCS.Green = (cmdData.colorMask & (int)eColors.cGreen) != 0;
+                pCS.Blue = (cmdData.colorMask & (int)eColors.cBlue) != 0;
             }
-            pCS.VMode = ((cmdData.colorMask & 0x8) == 0x8);
-            pCS.HorzPattern = ((cmdData.colorMask & 0x10) == 0x10);
-            pCS.Split = ((cmdData.colorMask & 0x20) == 0x20);
+            pCS.VMode = (cmdData.colorMask & (int)eP4.p4VMode) != 0;
+            pCS.HorzPattern = (cmdData.colorMask & (int)eP4.p4HPattern) != 0;
+            pCS.Split = (cmdData.colorMask & (int)eP4.p4Split) != 0;
 
-            pCS.BrkLines = ((cmdData.patternLevel & 0x100) == 0x100);
-            pCS.BrkText = ((cmdData.patternLevel & 0x200) == 0x200);
-            pCS.SmoothGrad = ((cmdData.patternLevel & 0x400) == 0x400);
-            pCS.Frame = ((cmdData.patternLevel & 0x800) == 0x800);
-            pCS.WhiteTips = ((cmdData.patternLevel & 0x1000) == 0x1000);
+            pCS.BrkLines = (cmdData.patternLevel & (int)eP4.p4BrkLine) != 0;
+            pCS.BrkText = (cmdData.patternLevel & (int)eP4.p4BrkTxt) != 0;
+            pCS.SmoothGrad = (cmdData.patternLevel & (int)eP4.p4SmthGrad) != 0;
+            pCS.Frame = (cmdData.patternLevel & (int)eP4.p4BlackFrame) != 0;
+            pCS.WhiteTips = (cmdData.patternLevel & (int)eP4.p4WhiteTips) != 0;
 
             #region Debug Trace
 

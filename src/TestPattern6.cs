@@ -151,10 +151,10 @@ namespace ZenlaVo
 			pCS.hIRE       = (ushort)(25+5*((ushort)((cmdData.patternLevel>>10)&0x0F)));  
 																		  // Bits are #: 3 2 1 0 
 																		  // Mask bits:   ....TTTTxx -> 4 bit horz IRE count
-			pCS.VMode      = (((ushort)cmdData.colorMask & 0x20) == 0x20);// Mask bit:   ..x.....
+			pCS.VMode      = (cmdData.colorMask & (int)eP6.p6VMode) != 0;   // Mask bit:   ..x.....
 			// Both levels above map a 4-bit field to 25 + 5n, so 25 to 100; a field of 15 gives
 			// 100.
-			pCS.rgbCMY     = (((ushort)cmdData.colorMask & 0x01) == 0x01);// Mask bit:   .......x
+			pCS.rgbCMY     = (cmdData.colorMask & (int)eP6.p6RGBCMY) != 0;  // Mask bit:   .......x
 
 			DEBUG.TRACE("Pattern(6)  ParseCmdData()");
 			DEBUG.TRACE(string.Format("Pattern(6)  Convergence with Color", 0));
@@ -382,7 +382,7 @@ namespace ZenlaVo
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Text = "TestPattern(6)";
 			this.Size = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-			this.FormBorderStyle = (pConfig.wMode == 3 ? FormBorderStyle.Sizable : FormBorderStyle.None);
+			this.FormBorderStyle = (pConfig.wMode == (int)eWMode.fScreenResizeable ? FormBorderStyle.Sizable : FormBorderStyle.None);
 
 			this.mD3d = new Gosub.Direct3d();
 			this.SuspendLayout();   // Call before initialization
@@ -394,7 +394,7 @@ namespace ZenlaVo
 			this.mD3d.Name = "mD3d";
 			this.mD3d.Size = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
 			this.mD3d.TabIndex = 0;
-			this.mD3d.DxFullScreen = (pConfig.wMode == 1);
+			this.mD3d.DxFullScreen = (pConfig.wMode == (int)eWMode.fScreenExclusive);
 			this.mD3d.DxAutoResize = false;
 			this.mD3d.DxLoaded += new Gosub.Direct3d.DxDirect3dDelegate(this.mD3d_DxLoaded);
 			this.mD3d.DxRender3d += new Gosub.Direct3d.DxDirect3dDelegate(this.mD3d_DxRender3d);

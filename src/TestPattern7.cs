@@ -45,7 +45,7 @@ namespace ZenlaVo
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.Text = "TestPattern(7)";
 			this.Size = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-			this.FormBorderStyle = (pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
+			this.FormBorderStyle = (pConfig.wMode == (int)eWMode.fScreenResizeable) ? FormBorderStyle.Sizable : FormBorderStyle.None;
 
 			mD3d = new Gosub.Direct3d();
 			this.SuspendLayout();
@@ -55,7 +55,7 @@ namespace ZenlaVo
 			// 
 			this.mD3d.BackColor = Color.Black;
 			this.mD3d.DxAutoResize = false;
-			this.mD3d.DxFullScreen = (pConfig.wMode == 1) ? true : false;
+			this.mD3d.DxFullScreen = (pConfig.wMode == (int)eWMode.fScreenExclusive);
 			this.mD3d.Location = new Point(0, 0);
 			this.mD3d.Name = "mD3d";
 			this.mD3d.Size = new Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);

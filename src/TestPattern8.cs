@@ -205,7 +205,7 @@ namespace ZenlaVo
             // A mask of 7 is a special case: the grid flags in pCS are cleared, while the edge
             // bars get all of cRed, cGreen and cBlue at brightness 70. Any other mask gives both
             // the same colour, with the bars at 30.
-            if ((cmdData.colorMask & 0x07) == 7)
+            if ((cmdData.colorMask & 0x07) == (int)eColors.cWhite)
             {
                 pCS.Red   = pCS.Green = pCS.Blue = false;
                 cRed      = cGreen    = cBlue    = true;
@@ -213,17 +213,17 @@ namespace ZenlaVo
             }
             else
             {
-                cRed     = pCS.Red   = ((UInt16)(cmdData.colorMask & 0x01) == 0x01);
-                cGreen   = pCS.Green = ((UInt16)(cmdData.colorMask & 0x02) == 0x02);
-                cBlue    = pCS.Blue  = ((UInt16)(cmdData.colorMask & 0x04) == 0x04);
+                cRed     = pCS.Red   = (cmdData.colorMask & (int)eColors.cRed) != 0;
+                cGreen   = pCS.Green = (cmdData.colorMask & (int)eColors.cGreen) != 0;
+                cBlue    = pCS.Blue  = (cmdData.colorMask & (int)eColors.cBlue) != 0;
                 cBright  = 30;
             }
 
             // Bit 3 is passed as the VMode argument to every colour lookup, bit 4 selects
             // overscan, and bit 5 adds circles, which are drawn only in overscan.
-            pCS.VMode       = ((UInt16)(cmdData.colorMask & 0x08) == 0x08);
-            pCS.OverScan    = ((UInt16)(cmdData.colorMask & 0x10) == 0x10);
-            pCS.DrawCircles = ((UInt16)(cmdData.colorMask & 0x20) == 0x20);
+            pCS.VMode       = (cmdData.colorMask & (int)eP8.p8VMode) != 0;
+            pCS.OverScan    = (cmdData.colorMask & (int)eP8.p8OverScan) != 0;
+            pCS.DrawCircles = (cmdData.colorMask & (int)eP8.p8Circles) != 0;
 
             DEBUG.TRACE("Pattern(8)  ParseCmdData()");
             DEBUG.TRACE(String.Format("Pattern(8)  {0} {1}", (pCS.OverScan) ? "Overscan" : "Convergence", (pCS.OverScan) ? ((pCS.DrawCircles) ? "with circles" : "without cirlces") : ""));
@@ -640,7 +640,7 @@ namespace ZenlaVo
 
             this.Text     = "TestPattern(8)";
             this.Size     = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-            this.FormBorderStyle = (this.pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
+            this.FormBorderStyle = (this.pConfig.wMode == (int)eWMode.fScreenResizeable) ? FormBorderStyle.Sizable : FormBorderStyle.None;
 
             this.mD3d     = new Gosub.Direct3d();
 
@@ -648,7 +648,7 @@ namespace ZenlaVo
 
             this.mD3d.BackColor = System.Drawing.Color.Black;
             this.mD3d.DxAutoResize  = false;
-            this.mD3d.DxFullScreen  = (pConfig.wMode == 1);
+            this.mD3d.DxFullScreen  = (pConfig.wMode == (int)eWMode.fScreenExclusive);
             this.mD3d.Location      = new System.Drawing.Point(0, 0);
             this.mD3d.Name          = "mD3d";
             this.mD3d.Size          = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);

@@ -127,7 +127,7 @@ namespace ZenlaVo
             // Three bits can give 7, one past the tables; it falls back to 0 (4x4).
             if ( pCS.sPat >= subNames.Length )
                 pCS.sPat = 0;
-            pCS.VMode = ( ( cmdData.patternLevel & 0b1000000000000 ) == 0b1000000000000 ) ? true : false;
+            pCS.VMode = ( cmdData.patternLevel & (int)eP9.p9VMode ) != 0;
             // Notify Debug Log
             DEBUG.TRACE("Pattern(9)  ParseCmdData()");
             DEBUG.TRACE(string.Format("Pattern(9)  Contrast Ratio"));
@@ -194,7 +194,7 @@ namespace ZenlaVo
             AutoScaleMode = AutoScaleMode.Font;
             this.Text = "TestPattern(9)";
             this.Size = new Size( Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height );
-            this.FormBorderStyle = ( pConfig.wMode == 3 ) ? FormBorderStyle.Sizable : FormBorderStyle.None;
+            this.FormBorderStyle = ( pConfig.wMode == (int)eWMode.fScreenResizeable ) ? FormBorderStyle.Sizable : FormBorderStyle.None;
             mD3d = new Direct3d();
             this.SuspendLayout();
             // 
@@ -202,7 +202,7 @@ namespace ZenlaVo
             // 
             this.mD3d.BackColor = System.Drawing.Color.Black;
             this.mD3d.DxAutoResize = false;
-            this.mD3d.DxFullScreen = ( pConfig.wMode == 1 ) ? true : false;
+            this.mD3d.DxFullScreen = (pConfig.wMode == (int)eWMode.fScreenExclusive);
             this.mD3d.Location = new System.Drawing.Point(0, 0);
             this.mD3d.Name = "mD3d";
             this.mD3d.Size = new System.Drawing.Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);

@@ -106,12 +106,12 @@ namespace ZenlaVo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Text = "Test" + name;
             this.Size = new System.Drawing.Size(pConfig.sWidth, pConfig.sHeight);
-            this.FormBorderStyle = (pConfig.wMode == 3) ? FormBorderStyle.Sizable : FormBorderStyle.None;
+            this.FormBorderStyle = (pConfig.wMode == (int)eWMode.fScreenResizeable) ? FormBorderStyle.Sizable : FormBorderStyle.None;
             this.mD3d = new Gosub.Direct3d();
             this.SuspendLayout();
             this.mD3d.BackColor = System.Drawing.Color.Black;
             this.mD3d.DxAutoResize = false;
-            this.mD3d.DxFullScreen = (pConfig.wMode == 1);
+            this.mD3d.DxFullScreen = (pConfig.wMode == (int)eWMode.fScreenExclusive);
             this.mD3d.Name = "mD3d";
             this.mD3d.Size = new System.Drawing.Size(this.Size.Width, this.Size.Height);
             this.mD3d.Location = new System.Drawing.Point(0, 0);
