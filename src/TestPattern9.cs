@@ -140,8 +140,8 @@ namespace ZenlaVo
         private void CreatePattern()
         {
             // Declare local variables
-            int rows;
-            int cols;
+            int row;
+            int cell;
             int patOffset = 0;
             DEBUG.TRACE("Pattern(9)  CreatePattern()");
             // First index of the checkerboard sub-pattern
@@ -150,26 +150,26 @@ namespace ZenlaVo
             Array.Resize( ref cPattern, index + ( subPatDimensions[pCS.sPat, 0] * subPatDimensions[pCS.sPat, 1] ) );
             // Fill the checkerboard cells
 
-            for ( rows = 0, cols = index; rows < subPatDimensions[pCS.sPat, 1]; rows++ ) {
-                for ( int i = 0; i < subPatDimensions[pCS.sPat, 0]; i++, cols++ ) {
+            for ( row = 0, cell = index; row < subPatDimensions[pCS.sPat, 1]; row++ ) {
+                for ( int i = 0; i < subPatDimensions[pCS.sPat, 0]; i++, cell++ ) {
                     // Set quad type
-                    cPattern[cols].sType = 264;
+                    cPattern[cell].sType = 264;
                     // Set region coordinates
-                    cPattern[cols].sX = ( double ) i / subPatDimensions[pCS.sPat, 0];
-                    cPattern[cols].eX = ( double ) ( i + 1 ) / subPatDimensions[pCS.sPat, 0];
-                    cPattern[cols].sY = ( double ) rows / subPatDimensions[pCS.sPat, 1];
-                    cPattern[cols].eY = ( double ) ( rows + 1 ) / subPatDimensions[pCS.sPat, 1];
+                    cPattern[cell].sX = ( double ) i / subPatDimensions[pCS.sPat, 0];
+                    cPattern[cell].eX = ( double ) ( i + 1 ) / subPatDimensions[pCS.sPat, 0];
+                    cPattern[cell].sY = ( double ) row / subPatDimensions[pCS.sPat, 1];
+                    cPattern[cell].eY = ( double ) ( row + 1 ) / subPatDimensions[pCS.sPat, 1];
                     // Set region colors
                     Color clr;
-                    if ( ( cols + patOffset ) % 2 == 1 )
+                    if ( ( cell + patOffset ) % 2 == 1 )
                         clr = CGen.GetColorFromBitEncoding( pCS.pColor, pCS.pIRE, pCS.VMode );
                     else
                         clr = CGen.GetColorFromBitEncoding( pCS.sColor, pCS.sIRE, pCS.VMode );
-                    cPattern[cols].AColor = cPattern[cols].BColor = cPattern[cols].CColor = cPattern[cols].DColor = clr;
+                    cPattern[cell].AColor = cPattern[cell].BColor = cPattern[cell].CColor = cPattern[cell].DColor = clr;
                 }
                 // For an even width the offset drops by 1 per row so each row starts on the
                 // opposite colour; an odd width already alternates. In a 4x4 grid, row 1 starts at
-                // cols 5 with offset -1, giving 4 (secondary) under row 0's cols 1 (primary). The
+                // cell 5 with offset -1, giving 4 (secondary) under row 0's cell 1 (primary). The
                 // sum stays at least 1, so % never sees a negative.
                 patOffset += ( subPatDimensions[pCS.sPat, 0] % 2 ) - 1;
             }
